@@ -14,6 +14,12 @@ namespace SpesenDemo
             this.InitializeComponent();
         }
 
+        [STAThread]
+        private static void Main()
+        {
+            Application.Run(new Form1());
+        }
+
         private void Form1_Load(object sender, EventArgs e)
         {
             LanrenixDataSetTableAdapters.ReisenTableAdapter reisenTableAdapter = new LanrenixDataSetTableAdapters.ReisenTableAdapter();
