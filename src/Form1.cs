@@ -7,7 +7,7 @@ namespace SpesenDemo
 
     public class Form1 : Form
     {
-        private LanrenixDataSet fbDS = new LanrenixDataSet();
+        private LanrenixDataSet dataSet = new LanrenixDataSet();
 
         public Form1()
         {
@@ -23,8 +23,8 @@ namespace SpesenDemo
         private void Form1_Load(object sender, EventArgs e)
         {
             LanrenixDataSetTableAdapters.ReisenTableAdapter reisenTableAdapter = new LanrenixDataSetTableAdapters.ReisenTableAdapter();
-            reisenTableAdapter.Fill(this.fbDS.Reisen);
-            this.reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("LanrenixDataSet_Reisen", this.fbDS.Reisen));
+            reisenTableAdapter.Fill(this.dataSet.Reisen);
+            this.reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("LanrenixDataSet_Reisen", this.dataSet.Reisen));
             this.reportViewer1.LocalReport.ReportPath = "Reisen.rdlc";
             this.reportViewer1.LocalReport.AddTrustedCodeModuleInCurrentAppDomain("Spesen, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
             this.reportViewer1.RefreshReport();
